@@ -57,6 +57,13 @@ namespace CommLib
 		public const uint ERROR_CLAPI_OUT_OF_MEMORY			= 0xE0000309;
 		public const uint ERROR_CLAPI_UNABLE_TO_LOAD_DLL	= 0xE00003EA;
 		public const uint ERROR_CLAPI_FUNCTION_NOT_FOUND	= 0xE00003EB;
+		protected const byte SLAVE_ADDRESS_DSP = 0x11;
+		protected const byte SLAVE_ADDRESS_EEPROM = 0x12;
+		protected const string DLL_STCOMMMSG = "StCommMsg.dll";
+		protected const string DEFAULT_ERROR_CAPTION = "Error Message";
+		protected const string DEFAULT_QUESTION_CAPTION = "Question";
+		protected const uint COM_SUCCESS = 0;
+		protected const int GET_FP_COORDINATE_COUNT = 64;
 
 		/// <summary>
 		/// CommSettingChanged ｲﾍﾞﾝﾄ
