@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using HD133Ctrl.Properties;
 using SyleTec.Common;
 using SyleTec.Domain.Model.FactoryCheck;
+using AF133Ctrl.FieldCtrls;
 
 namespace AF133Ctrl.FactoryCheck
 {

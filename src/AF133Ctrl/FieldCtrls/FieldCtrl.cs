@@ -16,6 +16,61 @@ namespace AF133Ctrl.FieldCtrls
         DevelopUser = 255,
     }
 
+    /// <summary>
+    /// 通信先デバイス
+    /// </summary>
+    public enum eDeviceID : byte
+    {
+        DSP = 0,
+        uCOM,
+        EEP_DSP,
+        EEP_uCOM,
+        UNKNOWN,
+    }
+
+    /// <summary>
+    /// フィールド値の型 (HOSU: 2の補数の符号付き)
+    /// </summary>
+    public enum eFieldValueType
+    {
+        UNSIGNED = 0,
+        HOSU,
+    }
+
+    /// <summary>
+    /// FieldInfoTextBoxの表示変換
+    /// </summary>
+    public enum eInfoType
+    {
+        NONE = 0,
+        Value,
+        Gain10,
+        ExposureTime2,
+        ASCII,
+        Hosu,
+        WBGain,
+        DigitalGain,
+        UNSIGNED_1_3,
+        Hex,
+    }
+
+    public enum ECAMERA_INTERFACE_TYPE
+    {
+        DVI = 0,
+        SDI,
+    }
+
+    public enum eDirection
+    {
+        Horizontal = 0,
+        Vertical,
+    }
+
+    public enum eFieldComboBoxType
+    {
+        UNSIGNED = 0,
+    }
+
     public enum eUpdateType : byte
     {
         ReadWrite = 0,
