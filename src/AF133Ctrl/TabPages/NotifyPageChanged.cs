@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using CommLib;
-using AdjInfo;
 using SyleTec.Common;
 
 namespace AF133Ctrl.TabPages

@@ -111,7 +111,7 @@ namespace AF133Ctrl.TabPages
         System.String strFolderName;
         foreach (System.String directoryName in directories)
         {
-          strFolderName = directoryName.Substring(directoryName.LastIndexOf('\\') + 1);
+          strFolderName = Path.GetFileName(directoryName);
           this.Items.Add(strFolderName);
         }
         if (0 < this.Items.Count)

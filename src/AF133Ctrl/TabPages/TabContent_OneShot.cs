@@ -6,7 +6,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using SyleTec.Common;
-using AF133Ctrl.Global;
 using AF133Ctrl.FieldCtrls;
 using HD133Ctrl.Properties;
 

@@ -10,7 +10,7 @@ using AF133Ctrl.FieldCtrls;
 
 namespace AF133Ctrl.TabPages
 {
-    public class TabContent_Other_1 : TabContentBase
+    public class TabContent_Other : TabContentBase
     {
         private System.ComponentModel.IContainer components;
         private Label label2;
@@ -23,7 +23,7 @@ namespace AF133Ctrl.TabPages
         private FieldTrackBar fieldTrackBar28;
         private FieldNumericUpDown fieldNumericUpDown30;
 
-        public TabContent_Other_1()
+        public TabContent_Other()
         {
             InitializeComponent();
         }
@@ -129,7 +129,7 @@ namespace AF133Ctrl.TabPages
             this.fieldComboBox23.DeviceID = AF133Ctrl.FieldCtrls.eDeviceID.DSP;
             this.fieldComboBox23.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox23.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fieldComboBox23.FieldType = eCommandType.GetEnum;
+            this.fieldComboBox23.FieldType = (int)eCommandType.GetEnum;
             this.fieldComboBox23.FormattingEnabled = true;
             this.fieldComboBox23.Location = new System.Drawing.Point(315, 17);
             this.fieldComboBox23.Name = "fieldComboBox23";
@@ -185,7 +185,7 @@ namespace AF133Ctrl.TabPages
             this.fieldNumericUpDown30.TabIndex = 1551;
             this.fieldNumericUpDown30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // TabContent_Other_1
+            // TabContent_Other
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -198,7 +198,7 @@ namespace AF133Ctrl.TabPages
             this.Controls.Add(this.fieldReadOnlyTextBox58);
             this.Controls.Add(this.fieldTrackBar28);
             this.Controls.Add(this.fieldNumericUpDown30);
-            this.Name = "TabContent_Other_1";
+            this.Name = "TabContent_Other";
             this.Size = new System.Drawing.Size(794, 122);
             ((System.ComponentModel.ISupportInitialize)(this.fieldTrackBar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown1)).EndInit();

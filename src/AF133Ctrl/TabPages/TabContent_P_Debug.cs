@@ -2405,9 +2405,9 @@ namespace AF133Ctrl.TabPages
 			{
 				string message;
 				// The && chain stops at the first failing channel, so nothing is logged unless all
-				// four reads succeed. Labels COL1, COL2, COL3 and WB follow the RES, AA, BA, B20nF
+				// four reads succeed. Labels COL1, COL2, COL3 and WB follow the COLUMN1, COLUMN2, COLUMN3, WB
 				// order.
-				if ((errCode = this.m_StCommDSP.GetADSingle(eADChannel.RES, out value[0])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.AA, out value[1])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.BA, out value[2])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.B20nF, out value[3])) == 0)
+				if ((errCode = this.m_StCommDSP.GetADSingle(eADChannel.COLUMN1, out value[0])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.COLUMN2, out value[1])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.COLUMN3, out value[2])) == 0 && (errCode = this.m_StCommDSP.GetADSingle(eADChannel.WB, out value[3])) == 0)
 				{
 					message = "COL1\t" + value[0] + "\tCOL2\t" + value[1] + "\tCOL3\t" + value[2] + "\tWB\t" + value[3];
 					Trace.WriteLine(message);

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using AF133Ctrl.FieldCtrls;
-using AF133Ctrl.DataApi;
-using AF133Ctrl.DataApi.Model;
 using AF133Ctrl.UI;
 
 namespace AF133Ctrl.TabPages {
