@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using HD133Ctrl.Properties;
 using SyleTec.Common;
-using SyleTec.Domain.Model.FactoryCheck;
 using AF133Ctrl.FieldCtrls;
 
 namespace AF133Ctrl.FactoryCheck

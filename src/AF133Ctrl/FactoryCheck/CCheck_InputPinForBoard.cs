@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AF133Ctrl.SubForms;
 using HD133Ctrl.Properties;
 
 namespace AF133Ctrl.FactoryCheck
@@ -26,7 +25,7 @@ namespace AF133Ctrl.FactoryCheck
             uint iResult = 0;
             string iMsg = "";
 
-            iResult = m_StCommDSP.SetDebugOSDMode((uint)Commons.eOSD.InputCheck);
+            iResult = m_StCommDSP.SetDebugOSDMode((byte)Commons.eOSD.InputCheck);
             if (iResult == 0)
             {
                 bool isCanceled = false;
@@ -42,7 +41,7 @@ namespace AF133Ctrl.FactoryCheck
 
                 if (!isCanceled)
                 {
-                    iResult = m_StCommDSP.SetDebugOSDMode((uint)Commons.eOSD.NonSignal);
+                    iResult = m_StCommDSP.SetDebugOSDMode((byte)Commons.eOSD.NonSignal);
                 }
             }
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using HD133Ctrl.Properties;
 using SyleTec.Common;
-using SyleTec.Domain.Model.FactoryCheck;
-using AF133Ctrl.StComm;
 
 namespace AF133Ctrl.FactoryCheck
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AF133Ctrl.FileCtrl.AF133;
 using AF133Ctrl.FieldCtrls;
 using HD133Ctrl.Properties;
 

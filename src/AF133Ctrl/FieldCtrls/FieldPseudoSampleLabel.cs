@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using AF133Ctrl.Commons;
-using AF133Ctrl.UserCtrls;
-using AF133Ctrl.FileControl;
 using AF133Ctrl.FieldCtrls;
 
 using HD133Ctrl.Properties;

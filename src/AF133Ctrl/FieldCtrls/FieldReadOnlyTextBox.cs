@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using AF133Ctrl.FileCtrl;
-using AF133Ctrl.FileCtrl.AF133;
 
 namespace AF133Ctrl.FieldCtrls
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using CommLib;
-using CommLib.FieldCtrls;
 
 namespace HD133Ctrl.FactoryCheck {
     public class InputSerialNoTextBox : TextBox, IQRInfo {
