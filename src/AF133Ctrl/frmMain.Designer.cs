@@ -774,7 +774,7 @@ namespace AF133Ctrl {
             this.fieldComboBoxForListView.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBoxForListView.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             resources.ApplyResources( this.fieldComboBoxForListView, "fieldComboBoxForListView" );
-            this.fieldComboBoxForListView.FieldType = AF133Ctrl.FieldCtrls.eFieldComboBoxType.UNSIGNED;
+            this.fieldComboBoxForListView.FieldType = (int)AF133Ctrl.FieldCtrls.eFieldComboBoxType.UNSIGNED;
             this.fieldComboBoxForListView.FormattingEnabled = true;
             this.fieldComboBoxForListView.Name = "fieldComboBoxForListView";
             this.fieldComboBoxForListView.OffsetAddress = ((ushort)(0));

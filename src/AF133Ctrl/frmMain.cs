@@ -1004,7 +1004,7 @@ namespace AF133Ctrl {
 
             ret = m_StCommDSP.SetRapidBaudRate();
             if (ret == 0) {
-                if (eTriggerButtonType.PushWB == button.TriggerButtonType) {
+                if (eTriggerButtonType.PushToSetWB == button.TriggerButtonType) {
                     ret = mbPushToSetWB();
                     if (ret != 0) {
                         //エラー処理

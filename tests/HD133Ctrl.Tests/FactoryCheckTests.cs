@@ -23,6 +23,7 @@ namespace HD133Ctrl.Tests
         private const int HD133DV_CASE = 0, HD133DV_BOARD = 1, HD133SDI_CASE = 2, HD93DV_CASE = 5;
 
         private readonly string m_OldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "FactoryCheckTests" + Guid.NewGuid().ToString("N"));
         private readonly CStCommDSP m_Camera;
 
         // what the operator does
@@ -33,12 +34,7 @@ namespace HD133Ctrl.Tests
 
         public FactoryCheckTests()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "HD133Ctrl.FactoryCheckTests");
-            if (Directory.Exists(folder))
-            {
-                Directory.Delete(folder, true);
-            }
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", m_Folder);
             m_Camera = CommTests.OpenCamera();
             SetFirmVersion(0x1021);
         }
@@ -47,6 +43,7 @@ namespace HD133Ctrl.Tests
         {
             m_Camera.Dispose();
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", m_OldConfig);
+            Directory.Delete(m_Folder, true);
         }
 
         [Fact]
