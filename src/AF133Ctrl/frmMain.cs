@@ -2243,7 +2243,7 @@ namespace AF133Ctrl {
                     for (int i = 0; i < 0x1B; i++) {
                         diffPresetDevice[i] = new BaseDevice(
                             (byte)(0x50 + i + 1), (ushort)(0x100),
-                            "EEPROM_DSP_PRESET" + ((i).ToString( "00" )) );
+                            "EEPROM_DSP_PRESET" + ((i + 1).ToString( "00" )) );
                         ret = diffPresetDevice[i].ReadAll( ref m_StCommDSP );
                         if (ret != 0) {
                             //エラー処理

@@ -32,9 +32,9 @@ namespace HD133Ctrl.Tests
             ini.SetInt("Display", "EnabledDifferentFilter", 0);
         }
 
-        private static frmMain Show()
+        private static frmMain Show(eRunningMode mode = eRunningMode.Adjustment)
         {
-            Settings(eRunningMode.Adjustment);
+            Settings(mode);
             frmMain main = new frmMain();
             main.Show();
             Application.DoEvents();
@@ -76,11 +76,11 @@ namespace HD133Ctrl.Tests
             return dev;
         }
 
-        private static void Poke(byte slave, ushort address, byte value)
+        private static void Poke(byte slave, ushort address, params byte[] values)
         {
             using (CStCommDSP comm = CommTests.OpenCamera())
             {
-                Assert.Equal(0u, comm.WriteI2C(slave, address, address, new[] { value }, 0));
+                Assert.Equal(0u, comm.WriteI2C(slave, address, (ushort)(address + values.Length - 1), values, 0));
             }
         }
 
@@ -101,6 +101,26 @@ namespace HD133Ctrl.Tests
             form.Controls.OfType<ComboBox>().First(x => x.Text.StartsWith("EEPROM_")).Text = path;
             b.PerformClick();
             return null;
+        }
+
+        /// <summary>Selects a tab as a user would and clicks its trigger button of the given kind.</summary>
+        private static TriggerButton Trigger(frmMain main, string page, eTriggerButtonType type, Func<TriggerButton, bool> which = null)
+        {
+            Ctl<TabControl>(main, "tabControl").SelectedTab = Ctl<TabPage>(main, page);
+            TriggerButton b = Flatten(Ctl<TabPage>(main, page)).OfType<TriggerButton>().First(t => t.TriggerButtonType == type && (which == null || which(t)));
+            b.PerformClick();
+            return b;
+        }
+
+        /// <summary>Blemish points as the uCOM stores them: X, Y little-endian per point, the rest invalid.</summary>
+        private static byte[] Blemish(params int[] xy)
+        {
+            return Enumerable.Range(0, 0x80).SelectMany(i => i < xy.Length ? new[] { (byte)xy[i], (byte)(xy[i] >> 8) } : new byte[] { 0xFF, 0x07 }).ToArray();
+        }
+
+        private static byte[] BlemishOf(BaseDevice ucom)
+        {
+            return Enumerable.Range(0x200, 0x100).Select(a => ucom[a]).ToArray();
         }
 
         [Fact]
@@ -305,6 +325,146 @@ namespace HD133Ctrl.Tests
             {
                 Assert.Equal(new[] { "tabPageDemo" }, Pages(next));
                 Assert.True(Get<CheckBox>(next, "checkBoxDifferentFilter").Checked);
+            }
+        }
+
+        [Fact]
+        public void FactoryDumpSavesEveryEepromAndPresetSourceListsAChangedPreset()
+        {
+            string dir = Application.StartupPath + "\\FACheck", delta = Application.StartupPath + "\\Delta.cpp";
+            Poke(0x50, 0x20, 0x00);
+            Poke(0x53, 0x20, 0x5A);
+            using (frmMain main = Show())
+            {
+                Ctl<Button>(main, "buttonFactroyEEPROM").PerformClick();
+                Ctl<Button>(main, "btnCreateDSPPresetSrc").PerformClick();
+            }
+            BaseDevice preset = new BaseDevice(0x50, 0x100, "file");
+            preset.LoadFile(dir + "\\EEPROM_DSP_PRESET03.i2c");
+            Assert.Equal(new[] { 0x53, 0x5A }, new[] { (int)preset.SlaveAdd, preset[0x20] });
+            Assert.True(File.Exists(dir + "\\EEPROM_DSP_PRESET27.i2c") && File.Exists(dir + "\\EEPROM_UCOM.i2c"));
+            string[] lines = File.ReadAllLines(delta);
+            Assert.Single(lines, l => l == "\t{ 0x020, 0x5A },");
+            Assert.Equal("const unsigned short EEPROM_DSP_PRESET03_Delta[][2] = {",
+                lines.Take(Array.IndexOf(lines, "\t{ 0x020, 0x5A },")).Last(l => l.StartsWith("const")));
+            Directory.Delete(dir, true);
+            File.Delete(delta);
+        }
+
+        [Fact]
+        public void PortSettingIsTakenOnlyOnOkAndShownInTheTitleBar()
+        {
+            using (frmMain main = Show())
+            {
+                string title = main.Text;
+                foreach (DialogResult answer in new[] { DialogResult.Cancel, DialogResult.OK })
+                {
+                    using (new DialogAnswerer(form =>
+                    {
+                        Ctl<ComboBox>(form, "comboBoxPort").Text = "COM2";
+                        return answer;
+                    }))
+                    {
+                        Item(main, "toolStripMenuItemPortSetting").PerformClick();
+                    }
+                    Assert.Equal(answer == DialogResult.OK, main.Text.Contains("[COM2:"));
+                    Assert.Equal(answer == DialogResult.OK, main.Text != title);
+                }
+                Get<CStCommDSP>(main, "m_StCommDSP").PortName = "COM1";
+            }
+        }
+
+        [Fact]
+        public void LanguageMenuIsBuiltOnOpenAndSetsTheCultureAndVersionDialogShowsTheVersion()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            using (frmMain main = Show())
+            {
+                main.AppCulture = new System.Globalization.CultureInfo("en-US");
+                typeof(MenuStrip).GetMethod("OnMenuActivate", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Ctl<MenuStrip>(main, "menuStrip"), new object[] { EventArgs.Empty });
+                ToolStripMenuItem en = ((ToolStripMenuItem)Item(main, "languageToolStripMenuItem")).DropDownItems.Cast<ToolStripMenuItem>().Single();
+                Assert.True(en.Checked);
+                en.PerformClick();
+                Assert.Equal("en", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
+
+                string version = null;
+                using (new DialogAnswerer(form =>
+                {
+                    version = form is frmVersion ? Ctl<Label>(form, "labelVersion").Text : null;
+                    return DialogResult.OK;
+                }))
+                {
+                    Item(main, "versionInformationVToolStripMenuItem").PerformClick();
+                }
+                Assert.Equal("Version " + Application.ProductVersion, version);
+            }
+            System.Threading.Thread.CurrentThread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        [Fact]
+        public void BlemishSortDropsDuplicatesAndAutoDetectLoadsTheFoundPoints()
+        {
+            Poke(0x81, 0x10, 1, 0);
+            Poke(0x11, 0x200, Blemish(7, 9, 3, 9, 7, 9));
+            using (frmMain main = Show())
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            {
+                Ctl<Button>(main, "btnReadAll").PerformClick();
+                Trigger(main, "tabPageBlemishPixel", eTriggerButtonType.BlemishPixelSort);
+                Assert.Equal(Blemish(3, 9, 7, 9), BlemishOf(Camera(0x11, 0x400)));
+
+                Poke(0x11, 0x200, Blemish());
+                Trigger(main, "tabPageBlemishPixel", eTriggerButtonType.AutoBlemishCorrection);
+                Assert.Equal(2, answerer.Captions.Count);
+                Assert.Equal(Blemish(120, 45, 1500, 800), BlemishOf(Get<BaseDevice>(main, "m_DeviceUCOM")));
+            }
+        }
+
+        [Fact]
+        public void DemoPushWbEndsWithinItsPollsAndAnExposurePresetWritesTheExposure()
+        {
+            using (frmMain main = Show(eRunningMode.Demo))
+            {
+                Ctl<Button>(main, "btnReadAll").PerformClick();
+                System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+                Trigger(main, "tabPageDemo", eTriggerButtonType.PushToSetWB);
+                Assert.InRange(watch.ElapsedMilliseconds, 300, 2000);
+                Assert.Equal(0, Camera(0x81, 0x100)[0x30] & 2);
+
+                TriggerButton slow = Flatten(main).OfType<TriggerButton>().Single(t => t.TriggerButtonType == eTriggerButtonType.ExposureTime && t.DBL_Value == 0.02);
+                Assert.False(slow.Enabled);
+                TriggerButton b = Trigger(main, "tabPageDemo", eTriggerButtonType.ExposureTime, t => t.Enabled);
+                Assert.Equal(DeviceDSP.GetExposureValue(60, b.DBL_Value), Camera(0x81, 0x100).GetFieldValue(0x10, 0, 11, eFieldValueType.HOSU));
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyUpdateRereadsTheReadOnlyValuesOnly()
+        {
+            using (frmMain main = Show())
+            {
+                Ctl<Button>(main, "btnReadAll").PerformClick();
+                Poke(0x11, 0x300, 0x42);
+                Poke(0x11, 0x21, 0x43);
+                Trigger(main, "tabPageuCOMReadOnly", eTriggerButtonType.GetReadOnlyValue);
+                BaseDevice ucom = Get<BaseDevice>(main, "m_DeviceUCOM");
+                Assert.Equal(0x42, ucom[0x300]);
+                Assert.NotEqual(0x43, ucom[0x21]);
+            }
+        }
+
+        [Fact]
+        public void OsdButtonsSendTheirCommandsAndLogThem()
+        {
+            using (frmMain main = Show())
+            {
+                Ctl<TabControl>(main, "tabControl").SelectedTab = Ctl<TabPage>(main, "tabPageOSD");
+                Ctl<Button>(main, "btnOSDCtrl_0").PerformClick();
+                Ctl<Button>(main, "btnOSDCtrl_15").PerformClick();
+                string[] log = Ctl<TextBox>(main, "textBoxOSDLog").Lines;
+                Assert.Equal("Video RAM Batch Clear Command : 0x00", log[0]);
+                Assert.StartsWith("Send OSD Command(Maximum 32Bytes) : 0x7E, 0xDC, 0x1C", log[1]);
             }
         }
     }
