@@ -62,28 +62,69 @@ namespace HD133Ctrl.Tests
             return fi.DeviceID + "/" + fi.OffsetAddress + "." + fi.StartBit + " " + fi.FieldName;
         }
 
-        [Fact]
-        public void PagesForFirmware1021BindEveryRowOfTheirPage()
+        private static void Camera(byte slave, ushort addr, params byte[] data)
+        {
+            using (CStCommDSP comm = CommTests.OpenCamera())
+                Assert.Equal(0u, comm.WriteI2C(slave, addr, (ushort)(addr + data.Length - 1), data, 0));
+        }
+
+        private static int Camera16(byte slave, ushort addr)
+        {
+            byte[] data = new byte[2];
+            using (CStCommDSP comm = CommTests.OpenCamera())
+                Assert.Equal(0u, comm.ReadI2C(slave, addr, (ushort)(addr + 1), data, 0));
+            return data[0] | data[1] << 8;
+        }
+
+        private static frmMain NewMain()
         {
             CInitFile ini = new CInitFile();
             ini.SetInt("Mode", "Count", 1);
             ini.SetInt("Mode", "RunningMode", (int)eRunningMode.Adjustment);
-            using (frmMain main = new frmMain())
+            return new frmMain();
+        }
+
+        /// <summary>Shows frmMain and runs Read All.</summary>
+        private static TabControl ReadAll(frmMain main)
+        {
+            main.Show();
+            Application.DoEvents();
+            ((Button)main.Controls.Find("btnReadAll", true).Single()).PerformClick();
+            return (TabControl)main.Controls.Find("tabControl", true).Single();
+        }
+
+        /// <summary>Selects the tab as the user does and returns the page frmMain created on it.</summary>
+        private static Control Select(frmMain main, TabControl tabs, string tab)
+        {
+            tabs.SelectedTab = tabs.TabPages[tab];
+            return (Control)typeof(frmMain).GetField("m_TabContent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        private static object Member(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Mouse(Control c, string what, int x, int y)
+        {
+            typeof(Control).GetMethod("OnMouse" + what, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
+        [Fact]
+        public void PagesForFirmware1021BindEveryRowOfTheirPage()
+        {
+            using (frmMain main = NewMain())
             {
-                main.Show();
-                Application.DoEvents();
-                TabControl tabs = (TabControl)main.Controls.Find("tabControl", true).Single();
-                ((Button)main.Controls.Find("btnReadAll", true).Single()).PerformClick();
-                FieldInfo content = typeof(frmMain).GetField("m_TabContent", BindingFlags.NonPublic | BindingFlags.Instance);
+                TabControl tabs = ReadAll(main);
                 var pages = new[] {
                     Tuple.Create("tabPageChroma", typeof(TabContent_Chroma)), Tuple.Create("tabPageMarker", typeof(TabContent_Marker_2)),
                     Tuple.Create("tabPageOther", typeof(TabContent_Other)), Tuple.Create("tabPageuCOMPushButton", typeof(TabContent_uCOM_PushButton_2)),
                     Tuple.Create("tabPageBlemishPixel", typeof(TabContent_BlemishPixel)), Tuple.Create("tabPageuCOMReadOnly", typeof(TabContent_uCOM_ReadOnly)) };
                 foreach (var p in pages)
                 {
-                    TabPageEx tab = (TabPageEx)tabs.TabPages[p.Item1];
-                    tabs.SelectedTab = tab;
-                    object page = content.GetValue(main);
+                    object page = Select(main, tabs, p.Item1);
+                    TabPageEx tab = (TabPageEx)tabs.SelectedTab;
                     Assert.IsType(p.Item2, page);
                     var bound = All((Control)page).OfType<IFieldControl>()
                         .Select(c => (CFieldInfo)c.GetType().GetProperty("FieldInfo").GetValue(c)).ToList();
@@ -92,6 +133,62 @@ namespace HD133Ctrl.Tests
                     Assert.DoesNotContain(null, bound);
                     Assert.Equal(rows.Select(Key).OrderBy(k => k), bound.Select(Key).Distinct().OrderBy(k => k));
                 }
+            }
+        }
+
+        [Fact]
+        public void ManualGammaKnotDragWritesTheLevelToItsKnotRegister()
+        {
+            Camera(0x81, 0x90, 0x80, 0, 0, 0, 16, 0, 48, 0, 80, 0, 112, 0, 144, 0, 176, 0, 208, 0, 240, 0, 0, 1);
+            using (frmMain main = NewMain())
+            {
+                GammaGraph graph = All(Select(main, ReadAll(main), "tabPageGamma")).OfType<GammaGraph>().Single();
+                List<string> edits = new List<string>();
+                graph.EditField += (s, e) => edits.Add(e.FieldInfo.OffsetAddress.ToString("X") + "=" + e.Value);
+                int w = graph.ClientSize.Width - 60, h = graph.ClientSize.Height - 80, x = 30 + w * 192 / 1023;
+                Mouse(graph, "Move", x, 40 + h - h * 48 / 255);
+                Mouse(graph, "Down", x, 40 + h - h * 48 / 255);
+                Mouse(graph, "Move", x, 40 + h - h * 300 / 255);
+                Mouse(graph, "Up", x, 40 + h - h * 300 / 255);
+                int level = Camera16(0x81, 0x96);
+                Assert.InRange(level, 298, 302);
+                Assert.Equal(new[] { "96=" + level }, edits);
+            }
+        }
+
+        [Fact]
+        public void WhiteBalanceAndPseudoGraphsShowTheCameraValuesAfterReadAll()
+        {
+            Camera(0x81, 0x32, 0x2C, 0x01, 0, 0, 0x90, 0x01, 70, 0);
+            Camera(0x81, 0x46, 0x58, 0x02, 220, 0, 240, 0, 0x5E, 0x01, 150, 0);
+            Camera(0x81, 0x74, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12);
+            Camera(0x81, 0x51, 0xA7, 0x90);
+            using (frmMain main = NewMain())
+            {
+                TabControl tabs = ReadAll(main);
+                HD133Ctrl.FieldCtrls.GraphWB wb = All(Select(main, tabs, "tabPageWhiteBalance")).OfType<HD133Ctrl.FieldCtrls.GraphWB>().Single();
+                Assert.Equal("{X=300,Y=400}", Member(wb, "m_pointCurrentGain").ToString());
+                Assert.Equal("{X=70,Y=600} {X=220,Y=240} {X=350,Y=150}", string.Join(" ", (System.Drawing.Point[])Member(wb, "m_apointReference")));
+                Assert.Equal("1 3 2 4 5 7 6 8 9 11 10 12", string.Join(" ", ((object[])Member(wb, "m_amargineReference"))
+                    .SelectMany(m => new[] { "Rp", "Bp", "Rm", "Bm" }.Select(n => m.GetType().GetProperty(n).GetValue(m)))));
+                PseudoColorGraph pseudo = All(Select(main, tabs, "tabPagePseudo")).OfType<PseudoColorGraph>().Single();
+                Assert.Equal(7, pseudo.Slope);
+                Assert.Equal(0x90, pseudo.Threshold);
+            }
+        }
+
+        [Fact]
+        public void BlemishRowShowsTheCameraPointAndItsEditReachesTheCamera()
+        {
+            Camera(0x11, 0x224, 0x34, 0x02, 0x2C, 0x01);
+            using (frmMain main = NewMain())
+            {
+                BlemishPixelPosition row = All(Select(main, ReadAll(main), "tabPageBlemishPixel")).OfType<BlemishPixelPosition>().Single(r => r.PixelNo == 9);
+                FieldNumericUpDown x = Ctl<FieldNumericUpDown>(row, "fieldNumericUpDownX");
+                Assert.Equal(564, x.Value);
+                Assert.Equal(300, Ctl<FieldNumericUpDown>(row, "fieldNumericUpDownY").Value);
+                x.Value = 1000;
+                Assert.Equal(1000, Camera16(0x11, 0x224));
             }
         }
 
@@ -219,6 +316,37 @@ namespace HD133Ctrl.Tests
             Assert.Matches(",Verify," + name + "_,[^,]+,NG$", log.GetString("Log", "2", ""));
             Assert.False(Ctl<Button>(page, "btnRead").Enabled);
             Assert.True(Ctl<CheckBox>(page, "checkBox_Preset05").Enabled);
+            Close(page);
+        }
+
+        [Fact]
+        public void OneShotWriteRestoresTheSavedPresetAndDeleteRemovesItsFolder()
+        {
+            const string name = "TabPageWrite";
+            string folder = Path.Combine(CInitFile.DefaultIniFilePath, "Setting", name);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            new CInitFile().SetInt("OneShot", "Lock", 0);
+            new CInitFile().SetInt("OneShot", "Check", 1);
+            TabContent_OneShot page = Host(new TabContent_OneShot());
+            Camera(0x50, 0xD7, 0x33);
+            using (DialogAnswerer answerer = new DialogAnswerer(f =>
+            {
+                frmInputSettingName input = f as frmInputSettingName;
+                if (input != null)
+                    input.SettingName = name;
+                return f.Text == "Confirm" ? DialogResult.Yes : DialogResult.OK;
+            }))
+            {
+                Ctl<Button>(page, "btnRead").PerformClick();
+                Camera(0x50, 0xD7, 0x44);
+                Ctl<Button>(page, "btnWrite").PerformClick();
+                Assert.Equal(0x33, Camera16(0x50, 0xD7) & 0xFF);
+                Assert.True(Directory.Exists(folder));
+                Ctl<Button>(page, "btnDelete").PerformClick();
+                Assert.Equal(new[] { "Setting Name", "Result", "Result", "Confirm" }, answerer.Captions);
+            }
+            Assert.False(Directory.Exists(folder));
             Close(page);
         }
     }
