@@ -2,7 +2,7 @@ using AF133Ctrl.FieldCtrls;
 
 namespace AF133Ctrl.TabPages
 {
-    public partial class TabContent_uCOM_PushButton_2 : TabContentBase
+    public partial class TabContent_uCOM_PushButton_2 : TabContent_uCOM_PushButton_1
     {
         private System.ComponentModel.IContainer components = null;
 
