@@ -366,6 +366,9 @@ namespace AF133Ctrl {
             UpdateDisplayForLanguage( this );
             toolStripMenuItemMode_Factory.Visible = (AF133Ctrl.FieldCtrls.eUserRight.FactoryUser <= UserRight);
             UpdatePanelButtonsVisibleStatus();
+            //ページの入れ替えで SelectedIndexChanged が来なかったときは、選択中のタブの内容をここで作る
+            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab)
+                mSelectedTabChanged();
         }
 
 
@@ -1611,7 +1614,7 @@ namespace AF133Ctrl {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void exitToolStripMenuItem_Click( object sender, EventArgs e ) {
-            Application.Exit();
+            this.Close();
         }
 
         #region ステータスバー

@@ -249,10 +249,13 @@ namespace HD133Ctrl.Tests
             {
                 Item(main, "toolStripMenuItemMode_OneShot").PerformClick();
                 Assert.Equal(new[] { "tabPageOneShot" }, Pages(main));
+                Assert.IsType<AF133Ctrl.TabPages.TabContent_OneShot>(Get<object>(main, "m_TabContent"));
+                Assert.Single(Ctl<TabPage>(main, "tabPageOneShot").Controls.Find("btnRead", true));
                 Assert.False(Ctl<Panel>(main, "panelBottomButtons").Visible);
 
                 Item(main, "toolStripMenuItemMode_Demo").PerformClick();
                 Assert.Equal(new[] { "tabPageDemo" }, Pages(main));
+                Assert.IsType<AF133Ctrl.TabPages.TabContent_Demo>(Get<object>(main, "m_TabContent"));
                 Assert.True(Ctl<Button>(main, "btnReadAll").Visible);
                 Assert.False(Ctl<Button>(main, "btnFromDSPToEEPROM").Visible);
 
@@ -312,13 +315,13 @@ namespace HD133Ctrl.Tests
         }
 
         [Fact]
-        public void SettingsAreWrittenAtCloseAndReadAtTheNextStart()
+        public void SettingsAreWrittenAtExitAndReadAtTheNextStart()
         {
             frmMain main = Show();
             int count = (int)new CInitFile().GetInt("Mode", "Count", 0);
             Ctl<CheckBox>(main, "checkBoxDifferentFilter").Checked = true;
             Item(main, "toolStripMenuItemMode_Demo").PerformClick();
-            main.Close();
+            Item(main, "exitToolStripMenuItem").PerformClick();
 
             Assert.Equal(count + 1, (int)new CInitFile().GetInt("Mode", "Count", 0));
             using (frmMain next = new frmMain())
