@@ -1809,15 +1809,15 @@ namespace AF133Ctrl {
                 int[,] setValue;
                 //現在の値で初期化する
                 int[,] param = new int[,] {
-                    {	m_DeviceDSP.GetFieldValue( 0x0240, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x0242, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x0244, 0x00, bits, eFieldValueType.HOSU )},
-                    {	m_DeviceDSP.GetFieldValue( 0x0246, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x0248, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x024a, 0x00, bits, eFieldValueType.HOSU )},
-                    {	m_DeviceDSP.GetFieldValue( 0x024c, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x024e, 0x00, bits, eFieldValueType.HOSU ),
-                        m_DeviceDSP.GetFieldValue( 0x0250, 0x00, bits, eFieldValueType.HOSU )}};
+                    {	m_DeviceDSP.GetFieldValue( 0x00b0, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00b2, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00b4, 0x00, bits, eFieldValueType.HOSU )},
+                    {	m_DeviceDSP.GetFieldValue( 0x00b6, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00b8, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00ba, 0x00, bits, eFieldValueType.HOSU )},
+                    {	m_DeviceDSP.GetFieldValue( 0x00bc, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00be, 0x00, bits, eFieldValueType.HOSU ),
+                        m_DeviceDSP.GetFieldValue( 0x00c0, 0x00, bits, eFieldValueType.HOSU )}};
                 setValue = param;
                 rgbMatrix.RGBMatrix = param;
                 rgbMatrix.RGBMatrixUpdate += new RGBMatrixUpdateEventHandler( this.OnRGBMatrixUpdate );
@@ -1846,15 +1846,15 @@ namespace AF133Ctrl {
             bool ret = true;
             byte bits = (byte)10;
             BaseDevice dev = m_DeviceDSP;
-            dev.SetFieldValue( 0x0240, 0x00, bits, eFieldValueType.HOSU, matrix[0, 0] );
-            dev.SetFieldValue( 0x0242, 0x00, bits, eFieldValueType.HOSU, matrix[0, 1] );
-            dev.SetFieldValue( 0x0244, 0x00, bits, eFieldValueType.HOSU, matrix[0, 2] );
-            dev.SetFieldValue( 0x0246, 0x00, bits, eFieldValueType.HOSU, matrix[1, 0] );
-            dev.SetFieldValue( 0x0248, 0x00, bits, eFieldValueType.HOSU, matrix[1, 1] );
-            dev.SetFieldValue( 0x024a, 0x00, bits, eFieldValueType.HOSU, matrix[1, 2] );
-            dev.SetFieldValue( 0x024c, 0x00, bits, eFieldValueType.HOSU, matrix[2, 0] );
-            dev.SetFieldValue( 0x024e, 0x00, bits, eFieldValueType.HOSU, matrix[2, 1] );
-            dev.SetFieldValue( 0x0250, 0x00, bits, eFieldValueType.HOSU, matrix[2, 2] );
+            dev.SetFieldValue( 0x00b0, 0x00, bits, eFieldValueType.HOSU, matrix[0, 0] );
+            dev.SetFieldValue( 0x00b2, 0x00, bits, eFieldValueType.HOSU, matrix[0, 1] );
+            dev.SetFieldValue( 0x00b4, 0x00, bits, eFieldValueType.HOSU, matrix[0, 2] );
+            dev.SetFieldValue( 0x00b6, 0x00, bits, eFieldValueType.HOSU, matrix[1, 0] );
+            dev.SetFieldValue( 0x00b8, 0x00, bits, eFieldValueType.HOSU, matrix[1, 1] );
+            dev.SetFieldValue( 0x00ba, 0x00, bits, eFieldValueType.HOSU, matrix[1, 2] );
+            dev.SetFieldValue( 0x00bc, 0x00, bits, eFieldValueType.HOSU, matrix[2, 0] );
+            dev.SetFieldValue( 0x00be, 0x00, bits, eFieldValueType.HOSU, matrix[2, 1] );
+            dev.SetFieldValue( 0x00c0, 0x00, bits, eFieldValueType.HOSU, matrix[2, 2] );
             FlushDevice( ref dev );
             UpdateDisplayCurrentTab();
             return ret;

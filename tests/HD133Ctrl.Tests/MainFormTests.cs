@@ -458,6 +458,30 @@ namespace HD133Ctrl.Tests
         }
 
         [Fact]
+        public void RgbMatrixHelperStartsFromTheMatrixRegistersAndWritesAChangedCell()
+        {
+            Poke(0x81, 0xB0, Enumerable.Range(1, 9).SelectMany(v => new byte[] { (byte)v, 0 }).ToArray());
+            decimal[] shown = null;
+            using (frmMain main = Show())
+            using (new DialogAnswerer(form =>
+            {
+                NumericUpDown[] cells = Flatten(form).OfType<NumericUpDown>().ToArray();
+                shown = cells.Select(c => c.Value).ToArray();
+                cells[4].Value = -5;
+                return DialogResult.OK;
+            }))
+            {
+                Ctl<Button>(main, "btnReadAll").PerformClick();
+                // The P_DSP page lies behind the developer right: its tab is put on frmMain's tabs and selected.
+                TabPageEx dsp = Get<List<TabPageEx>>(main, "m_HideTabPages").Single(p => p.KindOfTabPage == eKindOfTabPage.P_DSP);
+                Ctl<TabControl>(main, "tabControl").TabPages.Add(dsp);
+                Trigger(main, dsp.Name, eTriggerButtonType.RGBCorrectionMatrixHelper);
+            }
+            Assert.Equal(Enumerable.Range(1, 9).Select(v => (decimal)v), shown);
+            Assert.Equal(-5, Camera(0x81, 0x100).GetFieldValue(0xB8, 0, 10, eFieldValueType.HOSU));
+        }
+
+        [Fact]
         public void OsdButtonsSendTheirCommandsAndLogThem()
         {
             using (frmMain main = Show())
