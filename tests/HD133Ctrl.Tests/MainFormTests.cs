@@ -400,7 +400,7 @@ namespace HD133Ctrl.Tests
                 {
                     Item(main, "versionInformationVToolStripMenuItem").PerformClick();
                 }
-                Assert.Equal("Version " + Application.ProductVersion, version);
+                Assert.Equal("Version " + typeof(frmMain).Assembly.GetName().Version.ToString(3), version);
             }
             System.Threading.Thread.CurrentThread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
