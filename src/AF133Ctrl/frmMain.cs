@@ -366,9 +366,11 @@ namespace AF133Ctrl {
             UpdateDisplayForLanguage( this );
             toolStripMenuItemMode_Factory.Visible = (AF133Ctrl.FieldCtrls.eUserRight.FactoryUser <= UserRight);
             UpdatePanelButtonsVisibleStatus();
-            //ページの入れ替えで SelectedIndexChanged が来なかったときは、選択中のタブの内容をここで作る
-            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab)
+            //ページの入れ替えで SelectedIndexChanged が来なかったときは、選択中のタブの内容をここで作り、そのページを表示する
+            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab) {
                 mSelectedTabChanged();
+                tabControl.SelectedTab.Show();
+            }
         }
 
 

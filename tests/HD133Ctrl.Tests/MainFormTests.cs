@@ -252,19 +252,30 @@ namespace HD133Ctrl.Tests
                 Assert.IsType<AF133Ctrl.TabPages.TabContent_OneShot>(Get<object>(main, "m_TabContent"));
                 Assert.Single(Ctl<TabPage>(main, "tabPageOneShot").Controls.Find("btnRead", true));
                 Assert.False(Ctl<Panel>(main, "panelBottomButtons").Visible);
+                AssertShown(main);
 
                 Item(main, "toolStripMenuItemMode_Demo").PerformClick();
                 Assert.Equal(new[] { "tabPageDemo" }, Pages(main));
                 Assert.IsType<AF133Ctrl.TabPages.TabContent_Demo>(Get<object>(main, "m_TabContent"));
                 Assert.True(Ctl<Button>(main, "btnReadAll").Visible);
                 Assert.False(Ctl<Button>(main, "btnFromDSPToEEPROM").Visible);
+                AssertShown(main);
 
                 Assert.False(Item(main, "toolStripMenuItemMode_Factory").Visible);
                 typeof(frmMain).GetMethod("OnModeChange", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(main, new object[] { Item(main, "toolStripMenuItemMode_Factory"), EventArgs.Empty });
                 Assert.Equal(AdjustmentPages, Pages(main));
                 Assert.True(Ctl<Button>(main, "btnFromDSPToEEPROM").Visible);
+                AssertShown(main);
             }
+        }
+
+        private static void AssertShown(frmMain main)
+        {
+            TabPage page = Ctl<TabControl>(main, "tabControl").SelectedTab;
+            Assert.True(page.Visible);
+            Assert.True(Get<Control>(main, "m_TabContent").Visible);
+            Assert.Same(page, Get<Control>(main, "m_TabContent").Parent);
         }
 
         [Fact]
