@@ -184,6 +184,7 @@ namespace AF133Ctrl.FactoryCheck {
             if (retCode == 0) {
                 if (System.Windows.Forms.DialogResult.OK != System.Windows.Forms.MessageBox.Show(HD133Ctrl.Properties.InsideResource.ConfirmShortJumper
                     , CheckNameJ, MessageBoxButtons.OKCancel, MessageBoxIcon.Question)) {
+                    m_StCommDSP.SetTestPattern(0);
                     retCode = CHECK_ERROR_REVAL;
                 } else {
                     retCode = m_StCommDSP.SetTestPattern(0);
