@@ -40,6 +40,7 @@ namespace AF133Ctrl.FactoryCheck
                 }
                 else
                 {
+                    this.m_StCommDSP.SetFPSIndex(0);
                     errorCode = CHECK_ERROR_REVAL;
                 }
             }
