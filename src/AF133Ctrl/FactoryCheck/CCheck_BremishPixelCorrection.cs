@@ -209,6 +209,12 @@ namespace AF133Ctrl.FactoryCheck
 			}
 
 		EndOfFunction:
+			if( 0 != rt )
+			{
+				// エラー時も露光時間とGainをクリアする。
+				m_StCommDSP.SetExposureTime(0);
+				m_StCommDSP.SetUserGain(0);
+			}
 			strMsg = ((rt == 0) ? InsideResource.OKMark : InsideResource.NGMark) + CheckNameJ 
 				+ ((strMsg.Length == 0) ? "" : ("\r\n" + strMsg));
 			this.OutputLogTextEventHandlerForSubClass(this, new OutputLogTextEventArgs(strMsg));
