@@ -136,7 +136,7 @@ namespace AF133Ctrl.FactoryCheck
             }
             if (ret == (uint)FactoryCheckManager.eResult.OK)
             {
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < 3 && ret == (uint)FactoryCheckManager.eResult.OK; i++)
                 {
                     int d = i % 2;
                     int original = best[d];
@@ -167,6 +167,10 @@ namespace AF133Ctrl.FactoryCheck
                             break;
                         }
                         min = best[d];
+                    }
+                    if (ret != (uint)FactoryCheckManager.eResult.OK)
+                    {
+                        break;
                     }
                     best[d] = original;
                     // プラス方向を試す
