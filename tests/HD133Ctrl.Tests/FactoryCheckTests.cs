@@ -163,6 +163,9 @@ namespace HD133Ctrl.Tests
 
             Assert.Equal("45", new CInitFile(log).GetString("LightAxisCheck", "Delta", null));
             Assert.Equal(result, new CInitFile(log).GetString("LightAxisCheck", "Result", null));
+            // the stream and preview settings are put back, also after NG
+            Assert.Equal(new byte[] { 0x00, 0x74, 48, 16 }, Read(0x81, 0x50, 4));
+            Assert.Equal(0x84, Read(0x81, 0x90, 1)[0]);
         }
 
         /// <summary>

@@ -89,6 +89,7 @@ namespace AF133Ctrl.FactoryCheck
 				if(DialogResult.Cancel == dialog.ShowDialog())
 				{
 					m_StCommDSP.SetMarkerONOFF(false, false);
+					mRestoreSettings();
 					rt = CHECK_ERROR_REVAL;
 					goto EndOfFunction;
 				}
@@ -113,6 +114,7 @@ namespace AF133Ctrl.FactoryCheck
 			// 誤差が許容範囲を超えていたら、エラーにする。
 			if( m_MaximumDelta < diff)
 			{
+				mRestoreSettings();
 				rt = CHECK_ERROR_REVAL;
 				goto EndOfFunction;
 			}
@@ -143,6 +145,7 @@ namespace AF133Ctrl.FactoryCheck
 				System.Windows.Forms.MessageBoxIcon.Question))
 			{
 				m_StCommDSP.SetMarkerONOFF(false, false);
+				mRestoreSettings();
 				rt = CHECK_ERROR_REVAL;
 				goto EndOfFunction;
 			}
@@ -177,6 +180,23 @@ namespace AF133Ctrl.FactoryCheck
 			this.OutputLogTextEventHandlerForSubClass(this, new OutputLogTextEventArgs(strMsg));
 
 			return(rt);
+		}
+
+		/// <summary>
+		/// 変更した設定値を戻します。
+		/// </summary>
+		private void mRestoreSettings()
+		{
+			byte[] aSendParam = new byte[10];
+			aSendParam[0] = 0x00;
+			aSendParam[1] = 0x74;
+			aSendParam[2] = 48;
+			aSendParam[3] = 16;
+			if( m_StCommDSP.WriteI2C(0x81, 0x50, 0x53, aSendParam, 0) == 0 )
+			{
+				aSendParam[0] = 0x84;
+				m_StCommDSP.WriteI2C(0x81, 0x90, 0x90, aSendParam, 0);
+			}
 		}
 
 		protected byte m_LineColorOK = 1;
