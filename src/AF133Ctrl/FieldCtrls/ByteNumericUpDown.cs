@@ -22,6 +22,7 @@ namespace AF133Ctrl.FieldCtrls
 		private System.ComponentModel.IContainer components;
 		private UInt16 _InternalAddress;	// internal register
 		private eDeviceID _deviceID;
+		private Font _ownFont;	// font created by the key handler
 		#endregion
 
 		#region changeFont
@@ -35,6 +36,11 @@ namespace AF133Ctrl.FieldCtrls
 				components.Dispose();
 			}
 			base.Dispose( disposing );
+			if( disposing && (_ownFont != null) )
+			{
+				_ownFont.Dispose();
+				_ownFont = null;
+			}
 		}
 		#endregion 
 
@@ -103,6 +109,7 @@ namespace AF133Ctrl.FieldCtrls
 				// turn underline on for a font that lacked it.
 				Font newFont = new Font(this.Font, newFontStyle); 
 				this.Font = newFont; 
+				mKeepOwnFont(newFont);
 				return;
 			}
 			// e.Handled is left false here, so the keystroke still goes on to the control's normal
@@ -117,7 +124,26 @@ namespace AF133Ctrl.FieldCtrls
 				// underlined font comes out unchanged.
 				Font newFont = new Font(this.Font, newFontStyle); 
 				this.Font = newFont; 
+				mKeepOwnFont(newFont);
 			}
+		}
+
+		/// <summary>
+		/// 新しいフォントがコントロールに入ったら、前に作ったフォントを解放します。
+		/// (同じ書式のフォントはコントロールに入らないので、新しい方を解放します。)
+		/// </summary>
+		private void mKeepOwnFont(Font newFont)
+		{
+			if( !object.ReferenceEquals(this.Font, newFont) )
+			{
+				newFont.Dispose();
+				return;
+			}
+			if( _ownFont != null )
+			{
+				_ownFont.Dispose();
+			}
+			_ownFont = newFont;
 		}
 		#endregion
 	}
