@@ -227,8 +227,12 @@ namespace AF133Ctrl.FieldCtrls
 
             if (e.Index < this.Items.Count && 0 <= e.Index)
             {
-                e.Graphics.FillRectangle(new SolidBrush(backColor), e.Bounds);
-                e.Graphics.DrawString(this.Items[e.Index].ToString(), e.Font, new SolidBrush(foreColor), e.Bounds.X, e.Bounds.Y);
+                using (SolidBrush backBrush = new SolidBrush(backColor))
+                using (SolidBrush foreBrush = new SolidBrush(foreColor))
+                {
+                    e.Graphics.FillRectangle(backBrush, e.Bounds);
+                    e.Graphics.DrawString(this.Items[e.Index].ToString(), e.Font, foreBrush, e.Bounds.X, e.Bounds.Y);
+                }
             }
 		}
 
@@ -332,7 +336,13 @@ namespace AF133Ctrl.FieldCtrls
 		{
 			if (FieldInfo != null)
 			{
+				bool bSelected = (0 <= SelectedIndex);
 				SetItem(FieldInfo.ComboList, (uint)(1 << FieldInfo.BitCount));
+				int nNewInd = GetIndexFromValue(m_CurrentValue);
+				if (bSelected && 0 <= nNewInd && nNewInd < Items.Count)
+				{
+					SelectedIndex = nNewInd;
+				}
 			}
 		}
 	}
