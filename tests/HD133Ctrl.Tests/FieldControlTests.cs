@@ -25,6 +25,25 @@ namespace HD133Ctrl.Tests
             }
         }
 
+        private class KeyNumericUpDown : FieldNumericUpDown
+        {
+            public void Press(Keys key)
+            {
+                OnKeyDown(new KeyEventArgs(key));
+            }
+        }
+
+        [Fact]
+        public void ShiftEscapeLeavesTheValueWhenTheEepromValueIsOutOfTheFieldRange()
+        {
+            // uCOM 104.0 DisplayInfRight 0..27 in five bits
+            KeyNumericUpDown box = new KeyNumericUpDown { DeviceID = eDeviceID.uCOM, OffsetAddress = 104, StartBit = 0 };
+            Assert.Equal(27, box.FieldInfo.Maximum);
+            box.SetDispValue(5, 31, true);
+            box.Press(Keys.Shift | Keys.Escape);
+            Assert.Equal(5, box.Value);
+        }
+
         [Fact]
         public void TrackBarShowsValueInFieldRangeAndReportsUserScroll()
         {

@@ -92,8 +92,9 @@ namespace AF133Ctrl.FieldCtrls
                 if (m_FieldInfo == null)
                 {
                     // Raising the flag before Minimum and Maximum are set keeps a value clamped by
-                    // the new range from firing EditField. The getter never lowers the flag, so
-                    // edits stay silent until the next SetDispValue.
+                    // the new range from firing EditField. The getter restores the previous flag
+                    // afterwards.
+                    bool bPrevDrawing = m_NowDrawing;
                     m_NowDrawing = true;
 
                     m_FieldInfo = CFieldInfoList.GetFieldInfo(m_DeviceID, m_OffsetAddress, m_StartBit);
@@ -104,6 +105,7 @@ namespace AF133Ctrl.FieldCtrls
                         this.Minimum = m_FieldInfo.Minimum;
                         this.Maximum = m_FieldInfo.Maximum;
                     }
+                    m_NowDrawing = bPrevDrawing;
                 }
 
                 return m_FieldInfo;
@@ -186,7 +188,7 @@ namespace AF133Ctrl.FieldCtrls
             if (EditField != null)
             {
                 // The decimal Value is cast to int. Reading FieldInfo here runs the lookup when
-                // the cache is empty, which also raises the drawing flag.
+                // the cache is empty, which briefly raises the drawing flag.
                 EditField(this, new EditFieldEventArgs(this.FieldInfo, (int)this.Value));
             }
         }
@@ -242,7 +244,10 @@ namespace AF133Ctrl.FieldCtrls
             else if (e.Shift && e.KeyCode == Keys.Escape)
             {
                 //Eepromの値に戻す
-                this.Value = this.m_EepromValue;
+                if ((this.Minimum <= this.m_EepromValue) && (this.m_EepromValue <= this.Maximum))
+                {
+                    this.Value = this.m_EepromValue;
+                }
             }
             else if (e.Shift && e.KeyCode == Keys.D)
             {
@@ -255,6 +260,7 @@ namespace AF133Ctrl.FieldCtrls
                 oStyle ^= FontStyle.Underline;
                 Font oFont = new Font(this.Font, oStyle);
                 this.Font = oFont;
+                mKeepOwnFont(oFont);
             }
             else if (e.Shift && e.KeyCode == Keys.H)
             {
@@ -266,6 +272,7 @@ namespace AF133Ctrl.FieldCtrls
                 // cannot be changed in place.
                 Font oFont = new Font(this.Font, oStyle);
                 this.Font = oFont;
+                mKeepOwnFont(oFont);
             }
         }
 
@@ -278,6 +285,29 @@ namespace AF133Ctrl.FieldCtrls
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing && (m_OwnFont != null))
+            {
+                m_OwnFont.Dispose();
+                m_OwnFont = null;
+            }
+        }
+
+        /// <summary>
+        /// 新しいフォントがコントロールに入ったら、前に作ったフォントを解放します。
+        /// (同じ書式のフォントはコントロールに入らないので、新しい方を解放します。)
+        /// </summary>
+        private void mKeepOwnFont(Font newFont)
+        {
+            if (!object.ReferenceEquals(this.Font, newFont))
+            {
+                newFont.Dispose();
+                return;
+            }
+            if (m_OwnFont != null)
+            {
+                m_OwnFont.Dispose();
+            }
+            m_OwnFont = newFont;
         }
 
         #region コンポーネント デザイナーで生成されたコード
@@ -340,6 +370,9 @@ namespace AF133Ctrl.FieldCtrls
 
         /// <summary>EEPROM の値</summary>
         protected int m_EepromValue;
+
+        /// <summary>キー操作で作ったフォント</summary>
+        private Font m_OwnFont;
         #endregion
     }
 }
