@@ -138,6 +138,7 @@ namespace AF133Ctrl.FieldCtrls
             }
             //シリアル設定の場合（いずれかの値が変わるとMCU変数が変化するパターン）
             else if( m_SerialRelatedAddressCount > 0
+            &&  m_DeviceID == deviceID
             &&  m_OffsetAddress <= offsetAddress
             &&  offsetAddress <= m_OffsetAddress + m_SerialRelatedAddressCount)
             {
