@@ -378,7 +378,7 @@ namespace AF133Ctrl.FieldCtrls
 						iLevel = 511;
 					}
 				}
-				this.m_UserPoint[this.m_DragPointIndex] = (byte)iLevel;
+				this.m_UserPoint[this.m_DragPointIndex] = iLevel;
 				this.UpdateBitmap();
 				if (this.m_EditFieldHandler != null)
 				{
