@@ -104,9 +104,10 @@ namespace AF133Ctrl.FieldCtrls
                 isFirst = true;
                 foreach (ListViewItem.ListViewSubItem subitm in itm.SubItems)
                 {
-                    // Item cells are kept or dropped by each sub-item's own on-screen width, not
-                    // the header width; every line ends with "\n" alone.
-                    if (0 < subitm.Bounds.Width)
+                    // Item cells are kept or dropped by the width of their column header, as the
+                    // header line is; every line ends with "\n" alone.
+                    int colIndex = itm.SubItems.IndexOf(subitm);
+                    if (colIndex < this.Columns.Count && 0 < this.Columns[colIndex].Width)
                     {
                         if (isFirst)
                         {
