@@ -82,6 +82,9 @@ namespace AF133Ctrl.FieldCtrls
             [DllImport("User32.dll", EntryPoint = "SendMessage")]
             private static extern IntPtr SendMessage(IntPtr hWnd, int msg,
                 IntPtr wParam, IntPtr lParam);
+
+            [DllImport("User32.dll")]
+            private static extern bool ScreenToClient(IntPtr hWnd, ref Point lpPoint);
             #endregion
 
             public HeaderControl(ListViewLockColSize listView)
@@ -104,7 +107,9 @@ namespace AF133Ctrl.FieldCtrls
                     case WM_LBUTTONDBLCLK:
                         // マウスカーソルの位置がどの列を示しているか確認する
                         HDHITTESTINFO hdhti = new HDHITTESTINFO();
-                        hdhti.pt = this._parentListView.PointToClient(Control.MousePosition);
+                        Point pt = Control.MousePosition;
+                        ScreenToClient(m.HWnd, ref pt);
+                        hdhti.pt = pt;
                         hdhti.flags = (HHT_ONHEADER | HHT_ONDIVIDER | HHT_ONDIVOPEN);
                         IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(hdhti));
                         Marshal.StructureToPtr(hdhti, lParam, false);
@@ -155,6 +160,17 @@ namespace AF133Ctrl.FieldCtrls
 
             // ヘッダー取得（生成する）
             this._headerCtrl = new HeaderControl(this);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+
+            // ハンドル再作成時にヘッダーを取得し直す
+            if (this._headerCtrl != null)
+            {
+                this._headerCtrl = new HeaderControl(this);
+            }
         }
         #endregion
 
@@ -223,6 +239,10 @@ namespace AF133Ctrl.FieldCtrls
 
                         oldValue[i] = value[i];
                     }
+                }
+                else
+                {
+                    this._columnSizeLock = value;
                 }
             }
         }
