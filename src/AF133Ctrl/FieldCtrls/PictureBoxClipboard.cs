@@ -103,6 +103,10 @@ namespace AF133Ctrl.FieldCtrls
             }
             if (_bitmap == null)
             {
+                if (Width <= 0 || Height <= 0)
+                {
+                    return;
+                }
                 _bitmap = new Bitmap(Width, Height);
             }
             using (Graphics grfx = Graphics.FromImage(_bitmap))
