@@ -248,7 +248,7 @@ namespace HD133Ctrl.Tests
                     e.Data = 0xFFFE;
                 return 0;
             };
-            Ctl<TextBox>(page, "textBox").Text = "W, 0x0010, 0x00FF\r\nR, 32, 0\r\n";
+            Ctl<TextBox>(page, "textBox").Text = "W, 0x0010, 0x00FF\r\nR, 32, 0\r\nW, 70000, 1\r\n";
             Ctl<Button>(page, "btnTextBoxToListView").PerformClick();
             Ctl<Button>(page, "btnSendToDevice").PerformClick();
             Assert.Equal(new[] { "W10=FF", "R20=0" }, sent);

@@ -240,8 +240,8 @@ namespace AF133Ctrl.TabPages
                         string read = addrdata[0];
                         ushort addr = 0;
                         // A field containing "0x" is read as hex, otherwise as decimal: "0x10" is
-                        // 16 and "10" is 10. A value above 65535 raises OverflowException rather
-                        // than FormatException.
+                        // 16 and "10" is 10. A value above 65535 or below 0 raises OverflowException,
+                        // and that line is skipped like an unreadable one.
                         if (addrdata[1].Contains("0x"))
                         {
                             addr = Convert.ToUInt16(addrdata[1], 16);
@@ -264,6 +264,9 @@ namespace AF133Ctrl.TabPages
                         AddItem(read.Equals("R"), addr, data16);
                     }
                     catch (FormatException)
+                    {
+                    }
+                    catch (OverflowException)
                     {
                     }
                 }
