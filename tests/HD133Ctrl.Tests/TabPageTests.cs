@@ -287,8 +287,16 @@ namespace HD133Ctrl.Tests
                 Directory.Delete(folder, true);
             new CInitFile().SetInt("OneShot", "Lock", 0xF0008);
             TabContent_OneShot page = Host(new TabContent_OneShot());
+            string serial;
             using (CStCommDSP comm = CommTests.OpenCamera())
+            {
                 comm.WriteI2C(0x50, 0xD6, 0xD6, new byte[] { 0x11 }, 0);
+                comm.GetSerialID(out serial);
+            }
+            // a Read whose name dialog is cancelled leaves no log, so no setting of the camera's serial appears
+            using (new DialogAnswerer(DialogResult.Cancel))
+                Ctl<Button>(page, "btnRead").PerformClick();
+            Assert.False(Directory.Exists(Path.Combine(CInitFile.DefaultIniFilePath, "Setting", serial)));
             using (DialogAnswerer answerer = new DialogAnswerer(f =>
             {
                 frmInputSettingName input = f as frmInputSettingName;

@@ -216,12 +216,11 @@ namespace AF133Ctrl.TabPages
 
             CInitFile ini = new CInitFile(strLogFile);
             uint ulMaxLogNo = ini.GetInt("LogInfo", "MaxLogNo", 0);
+            listViewOneShotLog.Items.Clear();
             if (1 > ulMaxLogNo)
             {//現在のログ数を取得
                 return;
             }
-
-            listViewOneShotLog.Items.Clear();
 
             for (uint i = ulMaxLogNo; ((0 < i) && ((ulMaxLogNo < (i + 64)))); i--)
             {//ログを表示
@@ -615,6 +614,10 @@ namespace AF133Ctrl.TabPages
                     }
                     strName = strSerialID;
                     nRet = mGetSettingName(eCommandMode, ref strName);
+                    if (0 != nRet)
+                    {
+                        strName = "";
+                    }
                 }
                 if (0 == nRet)
                 {
@@ -676,13 +679,16 @@ namespace AF133Ctrl.TabPages
             }
 
             //コマンド操作ログ出力
-            string strLogFile = comboBoxSetting.SettingFilePath + "\\" + strName + "\\" + strName + ".log";
-            CInitFile ini = new CInitFile(strLogFile);
-            uint ulMaxLogNo = ini.GetInt("LogInfo", "MaxLogNo", 0);
-            ++ulMaxLogNo;
-            ini.SetInt("LogInfo", "MaxLogNo", (int)ulMaxLogNo);
-            string strLogInfo = dtStart.ToString() + "," + eCommandMode.ToString() + "," + strName + "," + strSerialID + "," + strResult;
-            ini.SetString("Log", ulMaxLogNo.ToString(), strLogInfo);
+            if (0 < strName.Length)
+            {
+                string strLogFile = comboBoxSetting.SettingFilePath + "\\" + strName + "\\" + strName + ".log";
+                CInitFile ini = new CInitFile(strLogFile);
+                uint ulMaxLogNo = ini.GetInt("LogInfo", "MaxLogNo", 0);
+                ++ulMaxLogNo;
+                ini.SetInt("LogInfo", "MaxLogNo", (int)ulMaxLogNo);
+                string strLogInfo = dtStart.ToString() + "," + eCommandMode.ToString() + "," + strName + "," + strSerialID + "," + strResult;
+                ini.SetString("Log", ulMaxLogNo.ToString(), strLogInfo);
+            }
 
             mUpdateDisplay();
 
