@@ -229,7 +229,7 @@ namespace HD133Ctrl.Tests
             Assert.Equal(62, Ctl<ListView>(page, "listCDSView").Items.Count);
             byte[] sent = null;
             page.SendToCDS += (s, e) => { sent = e.Data; return 0; };
-            Ctl<TextBox>(page, "textBox").Text = "0x812, 0x1234567\r\n16,\t255\r\nbad,1\r\n";
+            Ctl<TextBox>(page, "textBox").Text = "0x812, 0x1234567\r\n16,\t255\r\nbad,1\r\n0x10000,1\r\n";
             Ctl<Button>(page, "btnTextBoxToListView").PerformClick();
             Ctl<Button>(page, "btnSendToCDS").PerformClick();
             Assert.Equal(new byte[] { 0x12, 0x08, 0x67, 0x45, 0x23, 0x01, 0x10, 0x00, 0xFF, 0, 0, 0 }, sent);

@@ -137,6 +137,9 @@ namespace AF133Ctrl.TabPages
 					catch(System.FormatException) // 数値に変換できなかったとき
 					{
 					}
+					catch(System.OverflowException) // 範囲外の数値のとき
+					{
+					}
 				}
 			}
 		}
