@@ -262,6 +262,8 @@ namespace HD133Ctrl.Tests
         {
             TabContent_P_Debug page = Host(new TabContent_P_Debug());
             NumericUpDown value = Ctl<NumericUpDown>(page, "numericUpDownFPGAValue");
+            Ctl<Button>(page, "btnFPGA0").PerformClick(); // no address chosen yet: nothing is written
+            Assert.Equal("", Ctl<TextBox>(page, "txtDebug").Text);
             Ctl<ComboBox>(page, "comboBoxFPGAAddress").SelectedIndex = 0x123;
             value.Value = 0x4567;
             Ctl<Button>(page, "btnFPGA0").PerformClick();

@@ -2267,8 +2267,8 @@ namespace AF133Ctrl.TabPages
 			NumericUpDown numericUpDown = sender as NumericUpDown;
 			if (numericUpDown != null)
 			{
-				// Style starts from the tab font plus underline. Shift+D switches to decimal and
-				// drops the underline; Shift+H switches to hex and keeps it.
+				// Style starts from the tab font plus underline, kept only while in hex. Shift+D
+				// switches to decimal and drops the underline; Shift+H switches to hex and keeps it.
 				FontStyle fontStyle = base.Font.Style | FontStyle.Underline;
 				if (e.Shift && e.KeyCode == Keys.D)
 				{
@@ -2279,13 +2279,30 @@ namespace AF133Ctrl.TabPages
 				{
 					this.numericUpDownFPGAValue.Hexadecimal = true;
 				}
+				if (!this.numericUpDownFPGAValue.Hexadecimal)
+				{
+					fontStyle &= ~FontStyle.Underline;
+				}
 				Font font = new Font(numericUpDown.Font, fontStyle);
+				Font oldFont = numericUpDown.Font;
 				numericUpDown.Font = font;
+				if (!object.ReferenceEquals(numericUpDown.Font, font))
+				{
+					font.Dispose();
+				}
+				else if (!object.ReferenceEquals(oldFont, base.Font))
+				{
+					oldFont.Dispose();
+				}
 			}
 		}
 
 		private void btnFPGA_Click(object sender, EventArgs e)
 		{
+			if (this.comboBoxFPGAAddress.SelectedIndex < 0)
+			{
+				return;
+			}
 			ushort num = (ushort)this.comboBoxFPGAAddress.SelectedIndex;
 			ushort val = (ushort)this.numericUpDownFPGAValue.Value;
 			// Tag "0" (Set) writes the control's value; Tag "1" (Get) reads into val.
