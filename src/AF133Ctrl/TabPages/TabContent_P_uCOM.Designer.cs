@@ -1554,7 +1554,7 @@ namespace AF133Ctrl.TabPages
             fieldTrackBar31.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             fieldTrackBar31.LargeChange = 127;
             fieldTrackBar31.Location = new System.Drawing.Point(247, 128);
-            fieldTrackBar31.Maximum = 2047;
+            fieldTrackBar31.Maximum = 15;
             fieldTrackBar31.Name = "fieldTrackBar31";
             fieldTrackBar31.OffsetAddress = 904;
             fieldTrackBar31.Size = new System.Drawing.Size(395, 19);
@@ -1568,7 +1568,7 @@ namespace AF133Ctrl.TabPages
             this.fieldNumericUpDown31.DeviceID = AF133Ctrl.FieldCtrls.eDeviceID.uCOM;
             this.fieldNumericUpDown31.Location = new System.Drawing.Point(648, 126);
             this.fieldNumericUpDown31.Maximum = new decimal(new int[] {
-            2047,
+            15,
             0,
             0,
             0});
