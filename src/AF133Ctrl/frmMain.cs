@@ -1286,7 +1286,7 @@ namespace AF133Ctrl {
                     if (this.m_EnableEEPROMDirectEdit) deviceID = eDeviceID.EEP_uCOM;
                     break;
             }
-            if (deviceID != eDeviceID.UNKNOWN) {
+            if (deviceID != eDeviceID.UNKNOWN && e.Item.SubItems[e.SubItem].Text.Length > 0) {
                 numericUpDownForByteList.Enabled = false;
                 numericUpDownForByteList.DeviceID = deviceID;
                 numericUpDownForByteList.InternalAddress = ushort.Parse( e.Item.SubItems[m_cByteListCol_AddDec].Text );
@@ -1358,7 +1358,7 @@ namespace AF133Ctrl {
                             toolStripProgressBar.Value = toolStripProgressBar.Maximum;
                             m_StCommDSP.Close();
 
-                            m_DoneReadAll = true;
+                            m_DoneReadAll = (ret == 0);
                             mSelectedTabChanged();
                         }
                     }
@@ -2031,7 +2031,7 @@ namespace AF133Ctrl {
 
                     } else {
                         int num = 0;
-                        while (num < dataLen) {
+                        while (num < dataLen && ret == 0) {
                             byte data_len = 30;
                             if (dataLen < (data_len + num)) data_len = (byte)(dataLen - num);
                             byte[] data = new byte[data_len];

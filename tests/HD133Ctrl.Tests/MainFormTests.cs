@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Drawing;
 using System.Windows.Forms;
 using AF133Ctrl;
 using AF133Ctrl.FieldCtrls;
@@ -490,6 +491,31 @@ namespace HD133Ctrl.Tests
             }
             Assert.Equal(Enumerable.Range(1, 9).Select(v => (decimal)v), shown);
             Assert.Equal(-5, Camera(0x81, 0x100).GetFieldValue(0xB8, 0, 10, eFieldValueType.HOSU));
+        }
+
+        [Fact]
+        public void AByteCellOpensItsEditorAndAnEmptyCellOpensNone()
+        {
+            using (frmMain main = Show())
+            {
+                Ctl<Button>(main, "btnReadAll").PerformClick();
+                // The byte table lies behind the developer right: its tab is put on frmMain's tabs and selected.
+                TabPageEx bytes = Get<List<TabPageEx>>(main, "m_HideTabPages").Single(p => p.KindOfTabPage == eKindOfTabPage.ByteTable);
+                Ctl<TabControl>(main, "tabControl").TabPages.Add(bytes);
+                Ctl<TabControl>(main, "tabControl").SelectedTab = bytes;
+                EditListView list = Ctl<EditListView>(main, "listViewByte");
+                ByteNumericUpDown editor = Ctl<ByteNumericUpDown>(main, "numericUpDownForByteList");
+                MethodInfo click = typeof(EditListView).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (int row in new[] { 0x100, 0x21 })
+                {
+                    list.Items[row].EnsureVisible();
+                    Application.DoEvents();
+                    Rectangle cell = list.Items[row].SubItems[3].Bounds;
+                    click.Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+                    Assert.Equal(row == 0x21, editor.Visible);
+                }
+                Assert.Equal(Get<BaseDevice>(main, "m_DeviceDSP")[0x21], (int)editor.Value);
+            }
         }
 
         [Fact]
