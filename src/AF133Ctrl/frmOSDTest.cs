@@ -111,7 +111,7 @@ namespace AF133Ctrl {
                 _updateCount++;
                 if (_prevSecond != now.Second) {
                     _prevSecond = now.Second;
-                    labelRPS.Text = _updateCount.ToString();
+                    labelRPS.Text = (_updateCount - 1).ToString();
                     // Reset to 1 because this tick counts as the first one of the new second.
                     _updateCount = 1;
                 }
