@@ -6,7 +6,7 @@ namespace Beltevio.Common
 	internal static class CColorSpece
 	{
 		#region メンバ変数宣言
-		private static double[,] _RGB2YUVMatrix = { {  0.2999,  0.5870,  0.1140 },
+		private static double[,] _RGB2YUVMatrix = { {  0.2990,  0.5870,  0.1140 },
 												   { -0.1690, -0.3310,  0.5000 },
 												   {  0.5000, -0.4190, -0.0810 } };
 		private static double[,] _YUV2RGBMatrix = { { 1.0,  0.0,    1.402 },
