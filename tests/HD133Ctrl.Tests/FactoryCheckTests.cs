@@ -107,6 +107,20 @@ namespace HD133Ctrl.Tests
             Assert.Equal("0.2", file.GetString("PowerCheck", "Current", null));
         }
 
+        [Fact]
+        public void ACodeWithoutItsUnderscoreAfterAGoodScanTakesBackTheSerialNo()
+        {
+            using (frmInputSerialNo form = new frmInputSerialNo(frmInputSerialNo.InputSerialNoType.Kotei))
+            {
+                InputSerialNoTextBox box = Find<InputSerialNoTextBox>(form, "inputSerialNoTextBox");
+                box.Text = m_QRCode;
+                Assert.True(Find<Button>(form, "buttonOK").Enabled);
+                box.Text = "7654321-ABC123";
+                Assert.Null(form.SerialNo);
+                Assert.False(Find<Button>(form, "buttonOK").Enabled);
+            }
+        }
+
         [Theory]
         [InlineData("SerialNoCheck")]
         [InlineData("VersionCheck")]

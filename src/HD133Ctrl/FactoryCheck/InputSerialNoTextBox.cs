@@ -61,7 +61,7 @@ namespace HD133Ctrl.FactoryCheck {
         #endregion
         protected void AnalyzeInputText() {
             string text = this.Text.Trim().ToUpper();
-            if (text.Length < 8) {
+            if (text.Length < 8 || !text[7].Equals('_')) {
                 m_SerialNo = null;
                 m_HinmokuCode = null;
             } else if (text[7].Equals('_')) {
