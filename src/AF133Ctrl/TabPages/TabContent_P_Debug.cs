@@ -2303,38 +2303,38 @@ namespace AF133Ctrl.TabPages
 			{
 				return;
 			}
-			ushort num = (ushort)this.comboBoxFPGAAddress.SelectedIndex;
+			ushort address = (ushort)this.comboBoxFPGAAddress.SelectedIndex;
 			ushort val = (ushort)this.numericUpDownFPGAValue.Value;
 			// Tag "0" (Set) writes the control's value; Tag "1" (Get) reads into val.
-			bool flag = int.Parse(((Button)sender).Tag.ToString()) == 0;
-			uint num2 = 0u;
-			num2 = this.m_StCommDSP.Open();
-			if (num2 != 0)
+			bool bWrite = int.Parse(((Button)sender).Tag.ToString()) == 0;
+			uint errCode = 0u;
+			errCode = this.m_StCommDSP.Open();
+			if (errCode != 0)
 			{
 				return;
 			}
-			num2 = this.m_StCommDSP.SetRapidBaudRate();
-			if (num2 != 0)
+			errCode = this.m_StCommDSP.SetRapidBaudRate();
+			if (errCode != 0)
 			{
 				this.m_StCommDSP.Close();
 				return;
 			}
-			if (flag)
+			if (bWrite)
 			{
-				num2 = this.m_StCommDSP.WriteFPGA(num, val);
+				errCode = this.m_StCommDSP.WriteFPGA(address, val);
 			}
 			else
 			{
-				num2 = this.m_StCommDSP.ReadFPGA(num, out val);
+				errCode = this.m_StCommDSP.ReadFPGA(address, out val);
 			}
-			if (num2 != 0)
+			if (errCode != 0)
 			{
 				this.m_StCommDSP.Close();
 				return;
 			}
 			// Example: Get at index 944 returning 255 logs "FPGA[944(3B0H)] = 255(0FFH)".
-			this.txtDebug.Text += sender + " FPGA[" + num.ToString() + "(" + num.ToString("X2") + "H)] = " + val.ToString() + "(" + val.ToString("X3") + "H)\r\n";
-			if (!flag)
+			this.txtDebug.Text += sender + " FPGA[" + address.ToString() + "(" + address.ToString("X2") + "H)] = " + val.ToString() + "(" + val.ToString("X3") + "H)\r\n";
+			if (!bWrite)
 			{
 				// Only a read copies its result back. The control's 65535 maximum covers the full
 				// ushort range.
@@ -2345,57 +2345,57 @@ namespace AF133Ctrl.TabPages
 
 		private void btnI2CTest_Click(object sender, EventArgs e)
 		{
-			uint num = 0u;
-			num = this.m_StCommDSP.Open();
-			if (num != 0)
+			uint errCode = 0u;
+			errCode = this.m_StCommDSP.Open();
+			if (errCode != 0)
 			{
 				return;
 			}
-			num = this.m_StCommDSP.SetRapidBaudRate();
-			if (num != 0)
+			errCode = this.m_StCommDSP.SetRapidBaudRate();
+			if (errCode != 0)
 			{
 				this.m_StCommDSP.Close();
 				return;
 			}
 			// Device addresses run from 80 to 107 (80 + 0..27), each read over registers 0 to 255,
 			// so each buffer holds 256 bytes.
-			byte b = 80;
+			byte firstDeviceAddr = 80;
 			for (int i = 0; i < 28; i++)
 			{
-				byte deviceAddr = (byte)(i + b);
-				byte b2 = 0;
-				byte b3 = byte.MaxValue;
-				int num2 = b3 - b2 + 1;
-				byte[] array = new byte[num2];
-				byte[] array2 = new byte[num2];
-				num = this.m_StCommDSP.ReadI2CB(deviceAddr, b2, b3, array2, 0);
-				if (num != 0)
+				byte deviceAddr = (byte)(i + firstDeviceAddr);
+				byte startAddr = 0;
+				byte endAddr = byte.MaxValue;
+				int size = endAddr - startAddr + 1;
+				byte[] wordAddrData = new byte[size];
+				byte[] byteAddrData = new byte[size];
+				errCode = this.m_StCommDSP.ReadI2CB(deviceAddr, startAddr, endAddr, byteAddrData, 0);
+				if (errCode != 0)
 				{
 					break;
 				}
-				num = this.m_StCommDSP.ReadI2C(deviceAddr, b2, b3, array, 0);
-				if (num != 0)
+				errCode = this.m_StCommDSP.ReadI2C(deviceAddr, startAddr, endAddr, wordAddrData, 0);
+				if (errCode != 0)
 				{
 					break;
 				}
-				int num3 = 1;
+				int matched = 1;
 				string contentStr = "プリセット番号:" + i + "\r\n";
 				// Logs register lines up to and including the first mismatch. One differing byte
 				// marks the device as failed and ends the whole scan after its log is written.
-				for (int j = b2; j <= b3; j++)
+				for (int j = startAddr; j <= endAddr; j++)
 				{
-					contentStr = contentStr + "0x" + j.ToString("X02") + " => B:" + array2[j] + ", W:" + array[j] + "\r\n";
-					if (array2[j] != array[j])
+					contentStr = contentStr + "0x" + j.ToString("X02") + " => B:" + byteAddrData[j] + ", W:" + wordAddrData[j] + "\r\n";
+					if (byteAddrData[j] != wordAddrData[j])
 					{
-						num3 = 0;
+						matched = 0;
 						break;
 					}
 				}
-				contentStr = ((num3 == 0) ? (contentStr + "失敗\r\n") : (contentStr + "成功\r\n"));
+				contentStr = ((matched == 0) ? (contentStr + "失敗\r\n") : (contentStr + "成功\r\n"));
 				this.txtDebug.Text += contentStr;
 				// Refresh shows each device's result while the loop still blocks the UI thread.
 				this.txtDebug.Refresh();
-				if (num3 == 0)
+				if (matched == 0)
 				{
 					break;
 				}
