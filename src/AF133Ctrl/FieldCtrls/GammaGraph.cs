@@ -382,13 +382,13 @@ namespace AF133Ctrl.FieldCtrls
 				this.UpdateBitmap();
 				if (this.m_EditFieldHandler != null)
 				{
-					this.m_EditFieldHandler(this, new EditFieldEventArgs(CFieldInfoList.GetFieldInfo(this.m_DeviceID, (ushort)((int)this.m_OffsetAddress + (this.m_DragPointIndex + 1) * 2), 0), iLevel));
+					this.m_EditFieldHandler(this, new EditFieldEventArgs(CFieldInfoList.GetFieldInfo(this.m_DeviceID, (ushort)(this.m_OffsetAddress + (this.m_DragPointIndex + 1) * 2), 0), iLevel));
 				}
 			}
 			else
 			{
 				GammaGraph.eDragStatus dragStatus = GammaGraph.eDragStatus.OutSide;
-				if (0 <= iIndex && iIndex < this.m_UserPoint.GetLength(0) && -255 <= iLevel && iLevel <= 511 && Math.Abs((int)this.m_UserPoint[iIndex] - iLevel) < 11)
+				if (0 <= iIndex && iIndex < this.m_UserPoint.GetLength(0) && -255 <= iLevel && iLevel <= 511 && Math.Abs(this.m_UserPoint[iIndex] - iLevel) < 11)
 				{
 					this.m_DragPointIndex = iIndex;
 					dragStatus = GammaGraph.eDragStatus.InSide;
