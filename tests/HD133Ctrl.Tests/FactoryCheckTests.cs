@@ -80,6 +80,12 @@ namespace HD133Ctrl.Tests
             m_Camera.GetSerialID(out serial);
             Assert.Equal("1234567", serial);
             Assert.Equal(0x5A, Read(0x50, 0x10, 1)[0]);
+
+            // with no timing that gives the pattern the search is NG and leaves the EEPROM as it was
+            m_Camera.SetSerialID("CD00001");
+            log = Run(eCheckMode.Kotei, HD133DV_CASE, "CD00001", "checkBoxCDSTimming");
+            Assert.Equal("NG", new CInitFile(log).GetString("CDSTimmingCheck", "Result", null));
+            Assert.Equal(new byte[] { 27, 59 }, Read(0x12, 0x3C8, 2));
         }
 
         [Fact]

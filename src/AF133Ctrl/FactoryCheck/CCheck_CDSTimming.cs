@@ -134,6 +134,10 @@ namespace AF133Ctrl.FactoryCheck
                     break;
                 }
             }
+            if (ret == (uint)FactoryCheckManager.eResult.OK && bestCount[1] == 0)
+            {
+                ret = CHECK_ERROR_REVAL;    // OKとなる組み合わせが無い
+            }
             if (ret == (uint)FactoryCheckManager.eResult.OK)
             {
                 for (int i = 0; i < 3 && ret == (uint)FactoryCheckManager.eResult.OK; i++)
